@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using Xunit;
+
+namespace Noah4LocaleResource.Tests
+{
+    public class ResourceTests
+    {
+        [Fact]
+        public void ConfigWizardResDecodesEntities()
+        {
+            Assert.Equal("&Next", ConfigWizardRes.cmdNext);
+            Assert.Equal("<b>Important</b>", ConfigWizardRes.importantString);
+        }
+
+        [Fact]
+        public void AudiogramChartControlResReadsUndocumentedKeys()
+        {
+            Assert.Equal("S&F A2", AudiogramChartControlRes.lblSF_A2);
+            Assert.Equal("None", AudiogramChartControlRes.LgnLblNone);
+        }
+
+        [Fact]
+        public void NoahNetworkToolResKeepsTrailingSpace()
+        {
+            Assert.Equal("Network Speed: ", NoahNetworkToolRes.NetworkTest);
+        }
+
+        [Fact]
+        public void NumberingManagerResFormatsPlaceholder()
+        {
+            Assert.Equal("Please enter a Password:", string.Format(NumberingManagerRes.nmPleaseEnter, NumberingManagerRes.nmPasswordLabel));
+        }
+
+        [Fact]
+        public void PatientDataResReadsLabel()
+        {
+            Assert.Equal("Birth date", PatientDataRes.fieldBirthDate);
+        }
+
+        [Fact]
+        public void InternetUpdatePlugInResReadsCaption()
+        {
+            Assert.Equal("Software updates for Noah from the Internet", InternetUpdatePlugInRes.Caption);
+        }
+
+        [Fact]
+        public void ErrorMessagesResKeepsLineBreaksAndWrittenEscapes()
+        {
+            Assert.Equal("Noah encountered an exception of type {0} with message: {1}\n\nStacktrace: {2}", ErrorMessagesRes.noah4GUIEncounteredAnException);
+            Assert.Equal(@"An error has occurred: {0}\n\nThis error has been saved in the Noah Event Log.", ErrorMessagesRes.ErrorLoadingText);
+        }
+
+        [Fact]
+        public void LicenseUpgradeResReadsCaption()
+        {
+            Assert.Equal("Install Noah 4 license", LicenseUpgradeRes.MainWindowCaption);
+        }
+
+        [Fact]
+        public void NoahServerLocatorResReadsLabel()
+        {
+            Assert.Equal("Please select server:", NoahServerLocatorRes.nslPleaseSelectServer);
+        }
+
+        [Theory]
+        [InlineData(typeof(ConfigWizardRes))]
+        [InlineData(typeof(AudiogramChartControlRes))]
+        [InlineData(typeof(NoahNetworkToolRes))]
+        [InlineData(typeof(NumberingManagerRes))]
+        [InlineData(typeof(PatientDataRes))]
+        [InlineData(typeof(InternetUpdatePlugInRes))]
+        [InlineData(typeof(ErrorMessagesRes))]
+        [InlineData(typeof(LicenseUpgradeRes))]
+        [InlineData(typeof(NoahServerLocatorRes))]
+        public void EveryPropertyHasTextAndTheResourceNoOtherKey(Type resourceClass)
+        {
+            var flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+            var properties = resourceClass.GetProperties(flags).Where(p => p.PropertyType == typeof(string)).ToList();
+            Assert.All(properties, p => Assert.False(string.IsNullOrEmpty((string)p.GetValue(null)), p.Name));
+
+            var manager = (ResourceManager)resourceClass.GetProperty("ResourceManager", flags).GetValue(null);
+            var keys = manager.GetResourceSet(CultureInfo.InvariantCulture, true, false).Cast<DictionaryEntry>().Select(e => (string)e.Key);
+            Assert.Equal(properties.Select(p => p.Name).OrderBy(k => k, StringComparer.Ordinal), keys.OrderBy(k => k, StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void CultureWithoutResourcesFallsBackToNeutralText()
+        {
+            PatientDataRes.Culture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("Birth date", PatientDataRes.fieldBirthDate);
+            }
+            finally
+            {
+                PatientDataRes.Culture = null;
+            }
+        }
+    }
+}
