@@ -67,6 +67,24 @@ namespace Noah4LocaleResource.Tests
             Assert.Equal("Please select server:", NoahServerLocatorRes.nslPleaseSelectServer);
         }
 
+        [Fact]
+        public void AdvanceSearchResReadsMonth()
+        {
+            Assert.Equal("January", AdvanceSearchRes.tbJanuary);
+        }
+
+        [Fact]
+        public void LanguageResReadsLanguageWithCountry()
+        {
+            Assert.Equal("English (United Kingdom)", LanguageRes.tbEnglishUK);
+        }
+
+        [Fact]
+        public void MenuBarResReadsMenuItem()
+        {
+            Assert.Equal("About Noah", MenuBarRes.mnuAboutNoah);
+        }
+
         [Theory]
         [InlineData(typeof(ConfigWizardRes))]
         [InlineData(typeof(AudiogramChartControlRes))]
@@ -77,6 +95,9 @@ namespace Noah4LocaleResource.Tests
         [InlineData(typeof(ErrorMessagesRes))]
         [InlineData(typeof(LicenseUpgradeRes))]
         [InlineData(typeof(NoahServerLocatorRes))]
+        [InlineData(typeof(AdvanceSearchRes))]
+        [InlineData(typeof(LanguageRes))]
+        [InlineData(typeof(MenuBarRes))]
         public void EveryPropertyHasTextAndTheResourceNoOtherKey(Type resourceClass)
         {
             var flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
