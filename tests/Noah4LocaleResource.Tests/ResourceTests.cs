@@ -85,6 +85,42 @@ namespace Noah4LocaleResource.Tests
             Assert.Equal("About Noah", MenuBarRes.mnuAboutNoah);
         }
 
+        [Fact]
+        public void HIPAALogPluginResFormatsCount()
+        {
+            Assert.Equal("3 records deleted", string.Format(HIPAALogPluginRes.recordsDeleted, 3));
+        }
+
+        [Fact]
+        public void UserAdministrationResSharesDocumentedText()
+        {
+            Assert.Equal(PatientDataRes.cmdNew, UserAdministrationRes.cmdNew);
+        }
+
+        [Fact]
+        public void MigrationResSharesDocumentedText()
+        {
+            Assert.Equal(ErrorMessagesRes.mtTargetDBTooSmall, MigrationRes.mtTargetDBTooSmall);
+        }
+
+        [Fact]
+        public void MessageResReadsShortMessage()
+        {
+            Assert.Equal("Backup successful", MessageRes.BackupSuccessfulShortMessage);
+        }
+
+        [Fact]
+        public void DuplicatePatientSearchPluginResReadsTitle()
+        {
+            Assert.Equal("Merge Patients", DuplicatePatientSearchPluginRes.MergeWindowTitle);
+        }
+
+        [Fact]
+        public void NoahMobilePluginResReadsName()
+        {
+            Assert.Equal("Noah Mobile", NoahMobilePluginRes.NoahMobile);
+        }
+
         [Theory]
         [InlineData(typeof(ConfigWizardRes))]
         [InlineData(typeof(AudiogramChartControlRes))]
@@ -98,6 +134,12 @@ namespace Noah4LocaleResource.Tests
         [InlineData(typeof(AdvanceSearchRes))]
         [InlineData(typeof(LanguageRes))]
         [InlineData(typeof(MenuBarRes))]
+        [InlineData(typeof(HIPAALogPluginRes))]
+        [InlineData(typeof(UserAdministrationRes))]
+        [InlineData(typeof(MigrationRes))]
+        [InlineData(typeof(MessageRes))]
+        [InlineData(typeof(DuplicatePatientSearchPluginRes))]
+        [InlineData(typeof(NoahMobilePluginRes))]
         public void EveryPropertyHasTextAndTheResourceNoOtherKey(Type resourceClass)
         {
             var flags = BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
