@@ -34,7 +34,8 @@ namespace Noah4LocaleResource {
         }
         
         /// <summary>
-        ///   Returns the current culture used for this class and its retrieving.
+        ///   Overrides the current thread's CurrentUICulture property for all
+        ///   resource lookups using this strongly typed resource class.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
